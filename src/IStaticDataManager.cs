@@ -1,0 +1,5 @@
+public interface IStaticDataManager
+{
+	bool HasKey(string key);
+	object Get(string key);
+}
